@@ -1,0 +1,8 @@
+// Plain stand-in for the Unity engine, so that the game's scripts run off the engine.
+namespace UnityEngine
+{
+    public class Behaviour : Component
+    {
+        public bool enabled = true;
+    }
+}
