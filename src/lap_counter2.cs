@@ -1,8 +1,8 @@
 using UnityEngine; 
      
     /// <summary>
-    /// Lap display for the second car. It shows the count held in position2, while this script's
-    /// own trigger hits add to lap_counter2.pontos2.
+    /// Lap display for the second car. It shows the count that this script's own trigger hits add
+    /// to lap_counter2.pontos2.
     /// </summary>
     [System.Serializable] 
     public class lap_counter2 : MonoBehaviour { 
@@ -24,83 +24,83 @@ using UnityEngine;
       /// last text stays. For example, 2.5 keeps "2/38" showing until the count reaches 3.
       /// </summary>
       void Update () { 
-        if(position2.pontos2 == 1) 
+        if(pontos2 == 1) 
           volta.text = "1/38"; 
-        else if(position2.pontos2 == 2) 
+        else if(pontos2 == 2) 
           volta.text = "2/38"; 
-        else if(position2.pontos2 == 3) 
+        else if(pontos2 == 3) 
           volta.text = "3/38"; 
-        else if(position2.pontos2 == 4) 
+        else if(pontos2 == 4) 
           volta.text = "4/38"; 
-        else if(position2.pontos2 == 5) 
+        else if(pontos2 == 5) 
           volta.text = "5/38"; 
-        else if(position2.pontos2 == 2) 
+        else if(pontos2 == 2) 
           volta.text = "2/38"; 
-        else if(position2.pontos2 == 6) 
+        else if(pontos2 == 6) 
           volta.text = "6/38"; 
-        else if(position2.pontos2 == 7) 
+        else if(pontos2 == 7) 
           volta.text = "7/38"; 
-        else if(position2.pontos2 == 8) 
+        else if(pontos2 == 8) 
           volta.text = "8/38"; 
-        else if(position2.pontos2 == 9) 
+        else if(pontos2 == 9) 
           volta.text = "9/38"; 
-        else if(position2.pontos2 == 10) 
+        else if(pontos2 == 10) 
           volta.text = "10/38"; 
-        else if(position2.pontos2 == 11) 
+        else if(pontos2 == 11) 
           volta.text = "11/38"; 
-        else if(position2.pontos2 == 12) 
+        else if(pontos2 == 12) 
           volta.text = "12/38"; 
-        else if(position2.pontos2 == 13) 
+        else if(pontos2 == 13) 
           volta.text = "13/38"; 
-        else if(position2.pontos2 == 14) 
+        else if(pontos2 == 14) 
           volta.text = "14/38"; 
-        else if(position2.pontos2 == 15) 
+        else if(pontos2 == 15) 
           volta.text = "15/38"; 
-        else if(position2.pontos2 == 16) 
+        else if(pontos2 == 16) 
           volta.text = "16/38"; 
-        else if(position2.pontos2 == 17) 
+        else if(pontos2 == 17) 
           volta.text = "17/38"; 
-        else if(position2.pontos2 == 18) 
+        else if(pontos2 == 18) 
           volta.text = "18/38"; 
-        else if(position2.pontos2 == 19) 
+        else if(pontos2 == 19) 
           volta.text = "19/38"; 
-        else if(position2.pontos2 == 20) 
+        else if(pontos2 == 20) 
           volta.text = "20/38"; 
-        else if(position2.pontos2 == 21) 
+        else if(pontos2 == 21) 
           volta.text = "21/38"; 
-        else if(position2.pontos2 == 22) 
+        else if(pontos2 == 22) 
           volta.text = "22/38"; 
-        else if(position2.pontos2 == 23) 
+        else if(pontos2 == 23) 
           volta.text = "23/38"; 
-        else if(position2.pontos2 == 24) 
+        else if(pontos2 == 24) 
           volta.text = "24/38"; 
-        else if(position2.pontos2 == 25) 
+        else if(pontos2 == 25) 
           volta.text = "25/38"; 
-        else if(position2.pontos2 == 26) 
+        else if(pontos2 == 26) 
           volta.text = "26/38"; 
-        else if(position2.pontos2 == 27) 
+        else if(pontos2 == 27) 
           volta.text = "27/38"; 
-        else if(position2.pontos2 == 28) 
+        else if(pontos2 == 28) 
           volta.text = "28/38"; 
-        else if(position2.pontos2 == 29) 
+        else if(pontos2 == 29) 
           volta.text = "29/38"; 
-        else if(position2.pontos2 == 30) 
+        else if(pontos2 == 30) 
           volta.text = "30/38"; 
-        else if(position2.pontos2 == 31) 
+        else if(pontos2 == 31) 
           volta.text = "31/38"; 
-        else if(position2.pontos2 == 32) 
+        else if(pontos2 == 32) 
           volta.text = "32/38"; 
-        else if(position2.pontos2 == 33) 
+        else if(pontos2 == 33) 
           volta.text = "33/38"; 
-        else if(position2.pontos2 == 34) 
+        else if(pontos2 == 34) 
           volta.text = "34/38"; 
-        else if(position2.pontos2 == 35) 
+        else if(pontos2 == 35) 
           volta.text = "35/38"; 
-        else if(position2.pontos2 == 36) 
+        else if(pontos2 == 36) 
           volta.text = "36/38"; 
-        else if(position2.pontos2 == 37) 
+        else if(pontos2 == 37) 
           volta.text = "37/38"; 
-        else if(position2.pontos2 == 38) 
+        else if(pontos2 == 38) 
           volta.text = "38/38"; 
       } 
      

@@ -1,8 +1,8 @@
 using UnityEngine; 
      
     /// <summary>
-    /// Lap display for the fourth car. It shows the count held in position4, while this script's
-    /// own trigger hits add to lap_counter4.pontos4.
+    /// Lap display for the fourth car. It shows the count that this script's own trigger hits add
+    /// to lap_counter4.pontos4.
     /// </summary>
     [System.Serializable] 
     public class lap_counter4 : MonoBehaviour { 
@@ -24,83 +24,83 @@ using UnityEngine;
       /// last text stays. For example, 2.5 keeps "2/38" showing until the count reaches 3.
       /// </summary>
       void Update () { 
-        if(position4.pontos4 == 1) 
+        if(pontos4 == 1) 
           volta.text = "1/38"; 
-        else if(position4.pontos4 == 2) 
+        else if(pontos4 == 2) 
           volta.text = "2/38"; 
-        else if(position4.pontos4 == 3) 
+        else if(pontos4 == 3) 
           volta.text = "3/38"; 
-        else if(position4.pontos4 == 4) 
+        else if(pontos4 == 4) 
           volta.text = "4/38"; 
-        else if(position4.pontos4 == 5) 
+        else if(pontos4 == 5) 
           volta.text = "5/38"; 
-        else if(position4.pontos4 == 2) 
+        else if(pontos4 == 2) 
           volta.text = "2/38"; 
-        else if(position4.pontos4 == 6) 
+        else if(pontos4 == 6) 
           volta.text = "6/38"; 
-        else if(position4.pontos4 == 7) 
+        else if(pontos4 == 7) 
           volta.text = "7/38"; 
-        else if(position4.pontos4 == 8) 
+        else if(pontos4 == 8) 
           volta.text = "8/38"; 
-        else if(position4.pontos4 == 9) 
+        else if(pontos4 == 9) 
           volta.text = "9/38"; 
-        else if(position4.pontos4 == 10) 
+        else if(pontos4 == 10) 
           volta.text = "10/38"; 
-        else if(position4.pontos4 == 11) 
+        else if(pontos4 == 11) 
           volta.text = "11/38"; 
-        else if(position4.pontos4 == 12) 
+        else if(pontos4 == 12) 
           volta.text = "12/38"; 
-        else if(position4.pontos4 == 13) 
+        else if(pontos4 == 13) 
           volta.text = "13/38"; 
-        else if(position4.pontos4 == 14) 
+        else if(pontos4 == 14) 
           volta.text = "14/38"; 
-        else if(position4.pontos4 == 15) 
+        else if(pontos4 == 15) 
           volta.text = "15/38"; 
-        else if(position4.pontos4 == 16) 
+        else if(pontos4 == 16) 
           volta.text = "16/38"; 
-        else if(position4.pontos4 == 17) 
+        else if(pontos4 == 17) 
           volta.text = "17/38"; 
-        else if(position4.pontos4 == 18) 
+        else if(pontos4 == 18) 
           volta.text = "18/38"; 
-        else if(position4.pontos4 == 19) 
+        else if(pontos4 == 19) 
           volta.text = "19/38"; 
-        else if(position4.pontos4 == 20) 
+        else if(pontos4 == 20) 
           volta.text = "20/38"; 
-        else if(position4.pontos4 == 21) 
+        else if(pontos4 == 21) 
           volta.text = "21/38"; 
-        else if(position4.pontos4 == 22) 
+        else if(pontos4 == 22) 
           volta.text = "22/38"; 
-        else if(position4.pontos4 == 23) 
+        else if(pontos4 == 23) 
           volta.text = "23/38"; 
-        else if(position4.pontos4 == 24) 
+        else if(pontos4 == 24) 
           volta.text = "24/38"; 
-        else if(position4.pontos4 == 25) 
+        else if(pontos4 == 25) 
           volta.text = "25/38"; 
-        else if(position4.pontos4 == 26) 
+        else if(pontos4 == 26) 
           volta.text = "26/38"; 
-        else if(position4.pontos4 == 27) 
+        else if(pontos4 == 27) 
           volta.text = "27/38"; 
-        else if(position4.pontos4 == 28) 
+        else if(pontos4 == 28) 
           volta.text = "28/38"; 
-        else if(position4.pontos4 == 29) 
+        else if(pontos4 == 29) 
           volta.text = "29/38"; 
-        else if(position4.pontos4 == 30) 
+        else if(pontos4 == 30) 
           volta.text = "30/38"; 
-        else if(position4.pontos4 == 31) 
+        else if(pontos4 == 31) 
           volta.text = "31/38"; 
-        else if(position4.pontos4 == 32) 
+        else if(pontos4 == 32) 
           volta.text = "32/38"; 
-        else if(position4.pontos4 == 33) 
+        else if(pontos4 == 33) 
           volta.text = "33/38"; 
-        else if(position4.pontos4 == 34) 
+        else if(pontos4 == 34) 
           volta.text = "34/38"; 
-        else if(position4.pontos4 == 35) 
+        else if(pontos4 == 35) 
           volta.text = "35/38"; 
-        else if(position4.pontos4 == 36) 
+        else if(pontos4 == 36) 
           volta.text = "36/38"; 
-        else if(position4.pontos4 == 37) 
+        else if(pontos4 == 37) 
           volta.text = "37/38"; 
-        else if(position4.pontos4 == 38) 
+        else if(pontos4 == 38) 
           volta.text = "38/38"; 
       } 
      
