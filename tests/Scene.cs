@@ -48,8 +48,9 @@ static class Scene
 
     public static void Pass(GameObject car, int times)
     {
+        Collider trigger = new GameObject("trigger").AddComponent<Collider>();
         for (int i = 0; i < times; i++)
-            car.SendMessage("OnTriggerEnter", new GameObject("trigger").AddComponent<Collider>());
+            car.SendMessage("OnTriggerEnter", trigger);
     }
 
     /// <summary>

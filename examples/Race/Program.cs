@@ -29,8 +29,9 @@ for (int i = 0; i < 4; i++)
 {
     cars[i] = new GameObject("car" + (i + 1));
     positions[i] = Text(new GameObject("position" + (i + 1)));
-    laps[i] = Text(new GameObject("lap" + (i + 1)));
 }
+for (int i = 1; i < 4; i++)
+    laps[i] = Text(new GameObject("lap" + (i + 1)));
 cars[0].AddComponent<position1>().pos = positions[0];
 cars[0].AddComponent<mission62>();
 cars[1].AddComponent<position2>().pos = positions[1];
@@ -47,19 +48,19 @@ clock.gameObject.AddComponent<time>().tempo = clock;
 Collider trigger = new GameObject("trigger").AddComponent<Collider>();
 
 Application.Step(0);
-float? party = null;
+bool racing = false;
 float[] lastPass = new float[4];
 float nextReport = 10;
 while (Application.loadedLevelName == track)
 {
     Application.Step(frame);
     float now = Time.timeSinceLevelLoad;
-    if (party == null && countdown.GetComponent<TextMesh>()?.text == "Party!")
+    if (!racing && countdown.GetComponent<TextMesh>()?.text == "Party!")
     {
-        party = now;
+        racing = true;
         Array.Fill(lastPass, now);
     }
-    for (int i = 0; party != null && i < 4; i++)
+    for (int i = 0; racing && i < 4; i++)
         if (now - lastPass[i] >= paces[i] - frame / 2)
         {
             lastPass[i] = now;

@@ -74,7 +74,7 @@ namespace UnityEngine
 
         static IEnumerable<MonoBehaviour> Scripts()
         {
-            return GameObject.scene.ToArray().SelectMany(o => o.components.OfType<MonoBehaviour>().ToArray()).Where(s => s.running);
+            return GameObject.scene.ToArray().SelectMany(o => o.scripts);
         }
 
         static void EndScene()

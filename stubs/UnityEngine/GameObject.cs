@@ -1,6 +1,7 @@
 // Plain stand-in for the Unity engine, so that the game's scripts run off the engine.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -18,6 +19,14 @@ namespace UnityEngine
             this.name = name;
             AddComponent<Transform>();
             scene.Add(this);
+        }
+
+        /// <summary>
+        /// The scripts that run: enabled, on this object while it is active and in the scene.
+        /// </summary>
+        internal IEnumerable<MonoBehaviour> scripts
+        {
+            get { return components.OfType<MonoBehaviour>().ToArray().Where(s => s.running); }
         }
 
         public GameObject gameObject { get { return this; } }
@@ -50,9 +59,8 @@ namespace UnityEngine
         /// </summary>
         public void SendMessage(string message, object argument = null)
         {
-            foreach (MonoBehaviour script in components.FindAll(c => c is MonoBehaviour))
-                if (script.running)
-                    script.Call(message, argument);
+            foreach (MonoBehaviour script in scripts)
+                script.Call(message, argument);
         }
     }
 }

@@ -3,11 +3,8 @@ namespace UnityEngine
 {
     public enum TouchPhase
     {
-        Began,
-        Moved,
         Stationary,
-        Ended,
-        Canceled
+        Ended
     }
 
     public struct Touch
