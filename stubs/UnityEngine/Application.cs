@@ -45,8 +45,9 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Host side: steps one frame of the given length. Each script gets Main and Start in its
-        /// first frame, then, every frame, Update, its coroutines whose wait is over, and OnGUI.
+        /// Host side: steps one frame of the given length. Each script gets Awake and Start in its
+        /// first frame (the engine calls no Main on a C# script), then, every frame, Update, its
+        /// coroutines whose wait is over, and OnGUI.
         /// </summary>
         public static void Step(float seconds)
         {
@@ -57,7 +58,7 @@ namespace UnityEngine
                 if (!script.started)
                 {
                     script.started = true;
-                    script.Call("Main");
+                    script.Call("Awake");
                     script.Call("Start");
                 }
             foreach (MonoBehaviour script in Scripts())
