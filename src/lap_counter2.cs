@@ -105,9 +105,9 @@ using UnityEngine;
       } 
      
       /// <summary>
-      /// Shows zero and clears this class's count.
+      /// At start, shows zero and clears this class's count.
       /// </summary>
-      void Main () { 
+      void Start () { 
         volta.text = "0/38"; 
         pontos2 = 0; 
      

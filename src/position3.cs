@@ -5,6 +5,12 @@ using UnityEngine;
       static public float pontos3; 
       public TextMesh pos; 
       public int posicao; 
+     
+      void Start () { 
+        // Cleared at start because a static keeps its value across loads.
+        pontos3 = 0; 
+      } 
+     
       /// <summary>
       /// Half a point per trigger entry, matching the other position scripts.
       /// </summary>

@@ -22,7 +22,7 @@ using UnityEngine;
      
       } 
      
-      void Main () { 
+      void Awake () { 
         texto = (TextMesh)gameObject.GetComponent(typeof(TextMesh)); 
      
      

@@ -43,8 +43,7 @@ public class RaceTests
     public void PositionsRankTheCarsByTheirScores()
     {
         Scene.Load();
-        position1.pontos1 = 5;
-        position2.pontos2 = position3.pontos3 = position4.pontos4 = 0;
+        position1.pontos1 = position2.pontos2 = position3.pontos3 = position4.pontos4 = 5;
         Type[] scripts = { typeof(position1), typeof(position2), typeof(position3), typeof(position4) };
         var cars = new GameObject[4];
         var texts = new TextMesh[4];
@@ -55,7 +54,7 @@ public class RaceTests
             scripts[i].GetField("pos").SetValue(Scene.Add(cars[i], scripts[i]), texts[i]);
         }
         Application.Step(0);
-        Assert.Equal(0, position1.pontos1);
+        Assert.Equal(new float[4], new[] { position1.pontos1, position2.pontos2, position3.pontos3, position4.pontos4 });
         Scene.Pass(cars[0], 6);
         Scene.Pass(cars[1], 4);
         Scene.Pass(cars[2], 2);
