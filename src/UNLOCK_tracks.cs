@@ -27,8 +27,7 @@ public class UNLOCK_tracks : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        int wins;
-        wins = UnityEngine.PlayerPrefs.GetInt("wins");
+        int wins = UnityEngine.PlayerPrefs.GetInt("wins");
         // Thresholds stack: every earlier block also runs. For example, wins = 12 removes cadeado1
         // to cadeado10. Each tier first clears cadeado3 and cadeado4 again, then adds new ones.
         if (wins >= 2)
