@@ -16,21 +16,21 @@ public class drawbuttons : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(10, ((int)(UnityEngine.Screen.height / 2)), 100, 100), this.direita))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(10, UnityEngine.Screen.height / 2, 100, 100), this.direita))
         {
             this.objeto_camera.transform.Translate(-0.5f, 0, 0);
         }
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(((int)(UnityEngine.Screen.width / 2)), 10, 100, 100), topo))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(UnityEngine.Screen.width / 2, 10, 100, 100), topo))
         {
             this.objeto_camera.transform.Translate(0, 0.5f, 0);
         }
         // Dividing by 1.15 puts this button near the right edge. A 1150-pixel-wide screen places
         // it at x = 1000.
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(UnityEngine.Screen.width / 1.15f, ((int)(UnityEngine.Screen.height / 2)), 100, 100), this.esquerda))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2, 100, 100), this.esquerda))
         {
             this.objeto_camera.transform.Translate(0.5f, 0, 0);
         }
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(((int)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 1.15f, 100, 100), baixo))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 1.15f, 100, 100), baixo))
         {
             this.objeto_camera.transform.Translate(0, -0.5f, 0);
         }
