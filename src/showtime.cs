@@ -3,12 +3,10 @@ using UnityEngine;
     [System.Serializable] 
     public class showtime : MonoBehaviour { 
       public TextMesh texto; 
-      public object temp; 
      
       void Start () { 
         // Shows the last text the race timer stored under "tempo".
-        temp = PlayerPrefs.GetString("tempo"); 
-        texto.text = (string)temp; 
+        texto.text = PlayerPrefs.GetString("tempo"); 
       } 
      
       void Main () { 
