@@ -29,8 +29,7 @@ using UnityEngine;
      
       void Update () { 
         // Every active touch is checked in the same frame, so a single held finger is enough.
-        int a = Input.touchCount; 
-        for(var i = 0; i < a ; i++) 
+        for(var i = 0; i < Input.touchCount; i++) 
         { 
           Touch touch = Input.GetTouch(i); 
      
